@@ -1,0 +1,15 @@
+using Plugin.Comm;
+using Tray_Mac;
+using SharedLibrary;
+
+namespace Tray_Mac
+{
+	/// <summary>
+	/// Values are explicit, so reordering members keeps each stored or compared number's meaning.
+	/// </summary>
+	public enum MessageMode
+	{
+		Chat = 0,
+		Note = 1,
+	}
+}
