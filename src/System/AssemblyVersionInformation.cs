@@ -1,3 +1,18 @@
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using static System.AssemblyVersionInformation;
+
+[assembly: InternalsVisibleTo(InternalsVisibleTo)]
+[assembly: InternalsVisibleTo(InternalsVisibleTo_1)]
+[assembly: InternalsVisibleTo(InternalsVisibleTo_2)]
+[assembly: InternalsVisibleTo(InternalsVisibleTo_3)]
+[assembly: AssemblyProduct(AssemblyProduct)]
+[assembly: AssemblyCopyright(AssemblyCopyright)]
+[assembly: AssemblyCompany(AssemblyCompany)]
+[assembly: AssemblyVersion(AssemblyVersion)]
+[assembly: AssemblyFileVersion(AssemblyFileVersion)]
+[assembly: AssemblyTitle(AssemblyTitle)]
+
 namespace System
 {
     /// <summary>

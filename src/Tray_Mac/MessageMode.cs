@@ -1,6 +1,4 @@
-using Plugin.Comm;
 using Tray_Mac;
-using SharedLibrary;
 
 namespace Tray_Mac
 {
