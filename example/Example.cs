@@ -6,5 +6,5 @@ var assembly = typeof(MessageMode).Assembly;
 Console.WriteLine($"{assembly.GetCustomAttribute<AssemblyTitleAttribute>()!.Title} {assembly.GetName().Version}");
 foreach (var name in args)
 {
-	Console.WriteLine(Enum.TryParse(name, out MessageMode mode) ? $"{mode} = {(int)mode}" : $"{name} is no message mode");
+	Console.WriteLine(Enum.TryParse(name, out MessageMode mode) && Enum.IsDefined(mode) ? $"{mode} = {(int)mode}" : $"{name} is no message mode");
 }
