@@ -1,5 +1,3 @@
-using Tray_Mac;
-
 namespace Tray_Mac
 {
 	/// <summary>
